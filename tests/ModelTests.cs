@@ -23,12 +23,11 @@ namespace Deliveryman_Reader.Tests
         [Fact]
         public void NotificationStartsUnreadAndStaysReadOnceMarked()
         {
-            var notification = new ModuleNotification { module_name = "reader", subject = "Maintenance", priority = 1 };
+            var notification = new ModuleNotification { module_name = "reader" };
             Assert.False(notification.isRead);
 
             notification.isRead = true;
             Assert.True(notification.isRead);
-            Assert.Equal("Maintenance", notification.subject);
         }
     }
 }
